@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MenuManager : MonoBehaviour {
+
+	public int menuType;
+}

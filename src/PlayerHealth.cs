@@ -1,0 +1,8 @@
+public class PlayerHealth {
+
+	public static int health;
+
+	public static void resetHealth() {
+		health = 100;
+	}
+}
