@@ -2,8 +2,8 @@ public class GameManager {
 
 	public static GameManager Instance = new();
 
-	public enum SoundState { VEHICLECRASHSOUND, LEVELSUCCESSSOUND }
-	public enum GameState { PLAYING, LEVELCOMPLETE }
+	public enum SoundState { VEHICLECRASHSOUND, LEVELFAILSOUND }
+	public enum GameState { PLAYING, GAMEOVER }
 
 	public SoundState soundState;
 	public GameState gameState;

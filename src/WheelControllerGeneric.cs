@@ -14,7 +14,7 @@ public class WheelControllerGeneric : MonoBehaviour {
 	}
     void OnCollisionEnter(Collision collisionInfo)
     {
-        if (collisionInfo.gameObject.CompareTag("Hurdle")) { //Game Over + Bam !
+        if (collisionInfo.gameObject.CompareTag("Hurdle") && !GameConstants.IS_GAME_OVER) { //Game Over + Bam !
             GameConstants.IS_GAME_OVER = true;
             skater.SetActive(false);
             skaterRagDoll.SetActive(true);
@@ -41,7 +41,7 @@ public class WheelControllerGeneric : MonoBehaviour {
 		// zero.
 		yield return new WaitForSeconds(3);
         Time.timeScale = 0;
-		GameManager.Instance.ChangeState(GameManager.SoundState.LEVELSUCCESSSOUND, GameManager.GameState.LEVELCOMPLETE);
+		GameManager.Instance.ChangeState(GameManager.SoundState.LEVELFAILSOUND, GameManager.GameState.GAMEOVER);
     }
 
     public bool isNewMenu()
